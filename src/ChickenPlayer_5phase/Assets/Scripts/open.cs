@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class open : MonoBehaviour
+{
+    public void Click()
+    {
+        gameObject.SetActive(true);
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class quest : MonoBehaviour
+{
+    public void Click()
+    {
+        gameObject.SetActive(false);
+    }
+}

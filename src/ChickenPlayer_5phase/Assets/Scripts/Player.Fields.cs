@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public partial class Player
+{
+    public GameObject Sphere;
+    public GameObject Plane;
+}

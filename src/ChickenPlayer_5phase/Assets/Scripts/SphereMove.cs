@@ -18,20 +18,20 @@ public class SphereMove : MonoBehaviour
     {
         if (Input.GetKeyDown(KeyCode.W) || Input.GetKeyDown(KeyCode.A) || Input.GetKeyDown(KeyCode.S) || Input.GetKeyDown(KeyCode.D))
         {
-            int sult = Random.Range(1, 5);
-            if (sult == 1 && this.transform.position.z < 2)
+            int direction = Random.Range(1, 5);
+            if (direction == 1 && this.transform.position.z < 2)
             {
                 this.transform.Translate(Vector3.forward);
             }
-            if (sult == 2 && this.transform.position.x > 0)
+            if (direction == 2 && this.transform.position.x > 0)
             {
                 this.transform.Translate(Vector3.left);
             }
-            if (sult == 3 && this.transform.position.z > 0)
+            if (direction == 3 && this.transform.position.z > 0)
             {
                 this.transform.Translate(Vector3.back);
             }
-            if (sult == 4 && this.transform.position.x < 2)
+            if (direction == 4 && this.transform.position.x < 2)
             {
                 this.transform.Translate(Vector3.right);
             }
